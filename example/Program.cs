@@ -6,9 +6,9 @@ namespace time.track.logic.example
 	{
 		public static void Main()
 		{
-			Console.WriteLine("oidDevicesTypeModelMobile " + Oids.oidDevicesTypeModelMobile);
-			Console.WriteLine("oidScalesRulesNumberWeekHours " + Oids.oidScalesRulesNumberWeekHours);
-			Console.WriteLine("oidCanteenPlatesType " + Oids.oidCanteenPlatesType);
+			Console.WriteLine(nameof(Oids.oidDevicesTypeModelMobile) + " " + Oids.oidDevicesTypeModelMobile);
+			Console.WriteLine(nameof(Oids.oidScalesRulesNumberWeekHours) + " " + Oids.oidScalesRulesNumberWeekHours);
+			Console.WriteLine(nameof(Oids.oidCanteenPlatesType) + " " + Oids.oidCanteenPlatesType);
 		}
 	}
 }
